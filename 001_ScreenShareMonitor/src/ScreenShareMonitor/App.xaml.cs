@@ -1,0 +1,4 @@
+namespace ScreenShareMonitor {
+    public partial class App : System.Windows.Application {
+    }
+}

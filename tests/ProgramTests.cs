@@ -1,4 +1,7 @@
+using System.Collections;
+using System.Linq;
 using System.Reflection;
+using System.Resources;
 using DraveRia;
 using Xunit;
 
@@ -18,5 +21,14 @@ namespace ScreenShareMonitor.Tests {
             Assert.Equal("AUTO PROJECT 2.1.1.56 Beta", fullVersion);
         }
 
+        /// <summary>
+        /// The start's StartupUri loads MainWindow.xaml from the program's compiled resources.
+        /// </summary>
+        [Fact]
+        public void StartupWindowIsCompiledIntoTheProgram() {
+            using (var reader = new ResourceReader(m_program.GetManifestResourceStream("ScreenShareMonitor.g.resources"))) {
+                Assert.Contains("mainwindow.baml", reader.Cast<DictionaryEntry>().Select(entry => (string)entry.Key));
+            }
+        }
     }
 }
